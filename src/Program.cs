@@ -14,7 +14,8 @@ namespace drivespace
             // DriveInfo.Name; anything else, including "drive-" alone or extra dashes, is silently
             // skipped.
             var enumerable = (from arg in args select arg.ToUpperInvariant().Split('-')
-                into parts where parts.Length == 2 && parts[0].Equals("DRIVE") select parts[1] + ":\\");
+                into parts where parts.Length == 2 && parts[0].Equals("DRIVE")
+                && parts[1].Length > 0 select parts[1] + ":\\");
             foreach (string deviceSlashSeq in enumerable)
             {
                 DriveInfo info;
