@@ -16,10 +16,10 @@ namespace drivespace
             var enumerable = (from arg in args select arg.ToUpperInvariant().Split('-')
                 into parts where parts.Length == 2 && parts[0].Equals("DRIVE")
                 && parts[1].Length > 0 select parts[1] + ":\\");
-            foreach (string deviceSlashSeq in enumerable)
+            foreach (string driveName in enumerable)
             {
                 DriveInfo info;
-                if (drivesByName.TryGetValue(deviceSlashSeq, out info))
+                if (drivesByName.TryGetValue(driveName, out info))
                 {
                     // Size and free space are read only when ready, since not-ready drives report
                     // zero instead.
